@@ -18,9 +18,12 @@ static class Player
         {
             var words = line.Split(' ');
             if (typeof(CalcScript).GetField(words[0])?.GetValue(calc) is Slider slider) slider.value = float.Parse(words[1]);
-            else if (Enum.TryParse(line, out KeyCode key)) Input.held = key;
-            foreach (var script in scripts) script.SendMessage(Input.held == null ? line : "Update");
-            Input.held = null;
+            else
+            {
+                if (Enum.TryParse(line, out KeyCode key)) { Input.held = key; line = "Update"; }
+                foreach (var script in scripts) script.SendMessage(line);
+                Input.held = null;
+            }
             Console.WriteLine($"scene: {SceneManager.GetActiveScene().name}, output: {calc.outputText.text}, remix playing: {settings.startupremixaudio.isPlaying}");
         } while (!quit && (line = Console.ReadLine()) != null);
     }
