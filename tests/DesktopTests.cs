@@ -44,9 +44,12 @@ public class DesktopTests
     [InlineData("GenerateMOutput", 6, 4, "2")]
     [InlineData("GenerateXOutput", 6, 4, "24")]
     [InlineData("GenerateDOutput", 6, 4, "1.5")]
-    [InlineData("GenerateDOutput", 6, 0, "6")]
-    [InlineData("GenerateMOutput", 0, 4, "4")]
-    public void CalculatorShowsTheResultOrTheOtherSliderAtZero(string handler, float first, float second, string output)
+    [InlineData("GenerateDOutput", 6, 0, "Infinity")]
+    [InlineData("GenerateDOutput", 0, 4, "0")]
+    [InlineData("GenerateMOutput", 0, 4, "-4")]
+    [InlineData("GenerateXOutput", 0, 4, "0")]
+    [InlineData("GenerateXOutput", 6, 0, "0")]
+    public void CalculatorShowsTheResultAlsoWithASliderAtZero(string handler, float first, float second, string output)
     {
         var calc = new CalcScript { outputText = new Text(), slider1 = new Slider { value = first }, slider2 = new Slider { value = second } };
         calc.SendMessage(handler);

@@ -31,7 +31,7 @@ public class CalcScript : MonoBehaviour
     {
         if (slider1.value == 0)
         {
-            fullnum = slider2.value;
+            fullnum = -slider2.value;
             outputText.text = fullnum.ToString();
         }
         else if (slider2.value == 0)
@@ -50,12 +50,12 @@ public class CalcScript : MonoBehaviour
     {
         if (slider1.value == 0)
         {
-            fullnum = slider2.value;
+            fullnum = slider1.value * slider2.value;
             outputText.text = fullnum.ToString();
         }
         else if (slider2.value == 0)
         {
-            fullnum = slider1.value;
+            fullnum = slider1.value * slider2.value;
             outputText.text = fullnum.ToString();
         }
         else
@@ -69,12 +69,12 @@ public class CalcScript : MonoBehaviour
     {
         if (slider1.value == 0)
         {
-            fullnum = slider2.value;
+            fullnum = slider1.value / slider2.value;
             outputText.text = fullnum.ToString();
         }
         else if (slider2.value == 0)
         {
-            fullnum = slider1.value;
+            fullnum = slider1.value / slider2.value;
             outputText.text = fullnum.ToString();
         }
         else
